@@ -1,0 +1,41 @@
+namespace ST.Scenes.Entities.Events;
+
+public class ISceneTransitionFinishedEventHandler : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+{
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_OnSceneTransitionFinished_Public_Abstract_Virtual_New_get_IObservable_1_Nil_0;
+
+    public virtual unsafe Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil> OnSceneTransitionFinished
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exc = default(global::System.IntPtr);
+            System.IntPtr* ptr_to_exception = null;
+            global::System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ST.Scenes.Entities.Events.ISceneTransitionFinishedEventHandler.NativeMethodInfoPtr_get_OnSceneTransitionFinished_Public_Abstract_Virtual_New_get_IObservable_1_Nil_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_exception, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            global::System.IntPtr result = value;
+            global::Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil> result2;
+            if (value == (global::System.IntPtr)0)
+            {
+                result2 = null;
+            }
+            else
+            {
+                result2 = new global::Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil>(result);
+            }
+            return result2;
+        }
+    }
+
+    static ISceneTransitionFinishedEventHandler()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Scenes.Entities.Events.ISceneTransitionFinishedEventHandler>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Scenes.Entities.dll", "ST.Scenes.Entities.Events", "ISceneTransitionFinishedEventHandler");
+        ST.Scenes.Entities.Events.ISceneTransitionFinishedEventHandler.NativeMethodInfoPtr_get_OnSceneTransitionFinished_Public_Abstract_Virtual_New_get_IObservable_1_Nil_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Scenes.Entities.Events.ISceneTransitionFinishedEventHandler>.NativeClassPtr, 100663306);
+    }
+
+    public ISceneTransitionFinishedEventHandler(global::System.IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
