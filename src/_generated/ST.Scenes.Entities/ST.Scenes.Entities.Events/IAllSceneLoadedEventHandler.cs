@@ -11,8 +11,7 @@ public class IAllSceneLoadedEventHandler : global::Il2CppInterop.Runtime.Interop
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(global::System.IntPtr);
-            System.IntPtr* ptr_to_exception = null;
-            global::System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ST.Scenes.Entities.Events.IAllSceneLoadedEventHandler.NativeMethodInfoPtr_get_OnAllSceneLoaded_Public_Abstract_Virtual_New_get_IObservable_1_Nil_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_exception, ref exc);
+            global::System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ST.Scenes.Entities.Events.IAllSceneLoadedEventHandler.NativeMethodInfoPtr_get_OnAllSceneLoaded_Public_Abstract_Virtual_New_get_IObservable_1_Nil_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             global::System.IntPtr result = value;
             global::Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil> result2;
