@@ -28,7 +28,7 @@ public struct Nil
             System.IntPtr exc = default(global::System.IntPtr);
             global::System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Scenes.ApplicationBusinessRules.Events.Nil.NativeMethodInfoPtr_get_Default_Public_Static_get_Nil_0, (global::System.IntPtr)0, null, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(ST.Scenes.ApplicationBusinessRules.Events.Nil*)(global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
+            return *(ST.Scenes.ApplicationBusinessRules.Events.Nil*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
