@@ -13,7 +13,6 @@ public class ISceneTransitionFinishedEventHandler : global::Il2CppInterop.Runtim
             System.IntPtr exc = default(global::System.IntPtr);
             global::System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ST.Scenes.Entities.Events.ISceneTransitionFinishedEventHandler.NativeMethodInfoPtr_get_OnSceneTransitionFinished_Public_Abstract_Virtual_New_get_IObservable_1_Nil_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            global::System.IntPtr result = value;
             global::Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil> result2;
             if (value == (global::System.IntPtr)0)
             {
@@ -21,7 +20,7 @@ public class ISceneTransitionFinishedEventHandler : global::Il2CppInterop.Runtim
             }
             else
             {
-                result2 = new global::Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil>(result);
+                result2 = new global::Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil>(value);
             }
             return result2;
         }
